@@ -49,8 +49,8 @@ namespace LiveDraw
 
         internal static string DefaultCode
         {
-            // The condition is false for this literal, so the property yields "hk".
-            get { return "hk".Length <= 0 ? "zh" : "hk"; }
+            // An empty Brand.DefaultLang means Simplified Chinese.
+            get { return Brand.DefaultLang.Length <= 0 ? "zh" : Brand.DefaultLang; }
         }
 
         /// <summary>
@@ -68,12 +68,10 @@ namespace LiveDraw
         /// </summary>
         internal static bool Set(string c)
         {
-            // Only the fallback paths call UiFont.Reset(). A recognised code returns without
-            // calling it.
             if (string.IsNullOrEmpty(c)) { code = DefaultCode; UiFont.Reset(); return false; }
             c = c.Trim().ToLowerInvariant();
             for (int i = 0; i < Codes.Length; i++)
-                if (Codes[i] == c) { code = c; return true; }
+                if (Codes[i] == c) { code = c; UiFont.Reset(); return true; }
             code = DefaultCode; UiFont.Reset();
             return false;
         }
@@ -96,9 +94,8 @@ namespace LiveDraw
         // 根据系统界面语言猜一个默认值
         internal static string Detect()
         {
-            // The literal has a non-zero length, so this returns "hk" before the culture checks
-            // are reached.
-            if ("hk".Length > 0) return "hk";
+            // A brand that sets its own default language skips the culture checks.
+            if (Brand.DefaultLang.Length > 0) return Brand.DefaultLang;
             try
             {
                 // This holds a culture name such as "zh-cn", not a numeric LCID. Lower-casing lets
