@@ -98,20 +98,20 @@ namespace LiveDraw
             if (Brand.DefaultLang.Length > 0) return Brand.DefaultLang;
             try
             {
-                // This holds a culture name such as "zh-cn", not a numeric LCID. Lower-casing lets
-                // the prefix and Contains checks ignore case.
-                string lcid = CultureInfo.CurrentUICulture.Name.ToLowerInvariant();
-                if (lcid.StartsWith("zh"))
+                // A culture name such as "zh-cn". Lower-casing lets the prefix and Contains checks
+                // ignore case.
+                string culture = CultureInfo.CurrentUICulture.Name.ToLowerInvariant();
+                if (culture.StartsWith("zh"))
                 {
                     // Hong Kong, Taiwan, Macau and any Traditional-script Chinese culture map to
                     // the Traditional version. Every other Chinese culture maps to Simplified.
-                    if (lcid.Contains("hk") || lcid.Contains("tw") || lcid.Contains("mo") || lcid.Contains("hant"))
+                    if (culture.Contains("hk") || culture.Contains("tw") || culture.Contains("mo") || culture.Contains("hant"))
                         return "hk";
                     return "zh";
                 }
-                if (lcid.StartsWith("ko")) return "ko";
-                if (lcid.StartsWith("ja")) return "ja";
-                if (lcid.StartsWith("en")) return "en";
+                if (culture.StartsWith("ko")) return "ko";
+                if (culture.StartsWith("ja")) return "ja";
+                if (culture.StartsWith("en")) return "en";
             }
             catch { }
             // An unrecognised culture, or an exception while reading it, gives Simplified Chinese.
